@@ -1,0 +1,69 @@
+namespace ServerCommandService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoginInfo_CCode", Namespace="http://videoos.net/2/XProtectCSServerCommand")]
+    public class LoginInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private System.DateTime RegistrationTimeField;
+        
+        private TimeDuration TimeToLiveField;
+        
+        private bool TimeToLiveLimitedField;
+        
+        private string TokenField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime RegistrationTime {
+            get {
+                return this.RegistrationTimeField;
+            }
+            set {
+                this.RegistrationTimeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TimeDuration TimeToLive {
+            get {
+                return this.TimeToLiveField;
+            }
+            set {
+                this.TimeToLiveField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool TimeToLiveLimited {
+            get {
+                return this.TimeToLiveLimitedField;
+            }
+            set {
+                this.TimeToLiveLimitedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Token {
+            get {
+                return this.TokenField;
+            }
+            set {
+                this.TokenField = value;
+            }
+        }
+    }
+}
