@@ -2144,7 +2144,7 @@ namespace MsAdapterServiceLibrary
         private AlarmMessagesData DoChangeAlarmState(string msUsername, string msPassword, string msDomain, string credtype, int alarm_id, int to_state)
         {
             AlarmMessagesData json_info = new AlarmMessagesData();
-            if (alarmMgr.ChangeAlarmState(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, alarmid: alarm_id, tostate: to_state))
+            if (alarmMgr.ChangeAlarmState(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, AlarmLocalId: alarm_id, state: to_state))
             {
                 json_info.success = true;
                 json_info.message = "";
@@ -2957,7 +2957,7 @@ namespace MsAdapterServiceLibrary
             Console.WriteLine((new StackTrace()).GetFrame(0).GetMethod().Name);
             AlarmMessagesData alarm_info_json = new AlarmMessagesData();
 
-            if (alarmMgr.AddAlarmMessage(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, alarmid: alarm_id, message: message))
+            if (alarmMgr.AddAlarmMessage(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, AlarmLocalId: alarm_id, message: message))
             {
                 alarm_info_json.success = true;
                 alarm_info_json.message = "";

@@ -75,9 +75,9 @@ namespace MsAdapterBase
                 //---------------------------------------------------------
                 string strFileName = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 // This is the folder of the executing assembly, so the diagnostic files sit beside
-                // it as diagnostic.N.log. It relies on a backslash path separator.
-                StringBuilder sbDiagFileName = new StringBuilder(strFileName.Substring(0, strFileName.LastIndexOf(@"\")));
-                sbDiagFileName.Append(@"\");
+                // it as diagnostic.N.log.
+                StringBuilder sbDiagFileName = new StringBuilder(Path.GetDirectoryName(strFileName));
+                sbDiagFileName.Append(Path.DirectorySeparatorChar);
                 sbDiagFileName.Append("diagnostic");
                 diagFileName = sbDiagFileName.ToString();
                 diagFileExt = "log";
