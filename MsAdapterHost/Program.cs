@@ -28,9 +28,6 @@ namespace MsAdapterHost
             }
             string address = parameters.ContainsKey("adapter_base_address") ? parameters["adapter_base_address"] : "http://localhost:8080/MsAdapterService";
 
-            // the service reads not-available.jpg and writes its logs beside the program
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-
             using (WebServiceHost host = Start(parameters, address))
             {
                 Console.WriteLine("MsAdapterService listening at " + address);
@@ -41,6 +38,8 @@ namespace MsAdapterHost
 
         public static WebServiceHost Start(StringDictionary parameters, string address)
         {
+            // the service reads not-available.jpg and writes its logs beside the program
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             WebServiceHost host = new WebServiceHost(new MsAdapterService(parameters), new Uri(address));
             host.Open();
             return host;
