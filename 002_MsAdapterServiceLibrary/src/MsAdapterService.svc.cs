@@ -564,6 +564,7 @@ namespace MsAdapterServiceLibrary
                                     permission_info.speaker_permission.Add(permission);
                                 }
                         }
+                        permission_info.success = true;
                     }
                 }
                 catch (Exception ex)
@@ -2780,6 +2781,7 @@ namespace MsAdapterServiceLibrary
 
                 StreamReader reader_nucleus = new StreamReader(((HttpWebResponse)request_nucleus.GetResponse()).GetResponseStream());
                 String resptextnucleus = reader_nucleus.ReadToEnd();
+                reader_nucleus.Close();
 
                 bNUConnected = true;
                 NUError = "";
@@ -2874,6 +2876,7 @@ namespace MsAdapterServiceLibrary
 
                 StreamReader reader_nucleus = new StreamReader(((HttpWebResponse)request_nucleus.GetResponse()).GetResponseStream());
                 String resptextnucleus = reader_nucleus.ReadToEnd();
+                reader_nucleus.Close();
                 NUServerInfo.Connected = true;
                 NUServerInfo.ConnectionErrorMsg = "";
             }

@@ -167,6 +167,7 @@ namespace MsAdapterBase
 				HttpWebResponse response = (HttpWebResponse)http.GetResponse();
 				StreamReader sr = new StreamReader(response.GetResponseStream());
 				respReport = "Response from Nucleus:\n" + sr.ReadToEnd() + "\nEnd Response from Nucleus\n";
+				response.Close();
 			}
 			catch (Exception e)
 			{
@@ -260,6 +261,7 @@ namespace MsAdapterBase
 				var httpResponse = (HttpWebResponse)http.GetResponse();
 				StreamReader sr = new StreamReader(httpResponse.GetResponseStream());
 				respReport = "Response from Senfi:\n" + sr.ReadToEnd() + "\nEnd Response from Senfi\n";
+				httpResponse.Close();
 			}
 			catch (Exception e)
 			{
