@@ -23,7 +23,8 @@ namespace MsAdapterBase
                 case 1:
                     try
                     {
-                        plain = Encoding.UTF8.GetString(Convert.FromBase64String(text));
+                        // Mono's WCF host cuts a query value at '=', so the padding is put back
+                        plain = Encoding.UTF8.GetString(Convert.FromBase64String(text.PadRight(text.Length + (4 - text.Length % 4) % 4, '=')));
                         return true;
                     }
                     catch (FormatException)
