@@ -258,7 +258,7 @@ namespace MsAdapter.Tests
             Assert.Equal("Error retrieving alarms.", GetString("testCultureTest", "resourceName=ErrorRetrievingAlarms&cultureName=en-US"));
         }
 
-        private static double[] Position(Dictionary<string, object> ptz)
+        internal static double[] Position(Dictionary<string, object> ptz)
         {
             return ((object[])Item(ptz["data"])["movementField"]).Select(p => Convert.ToDouble(Item(p)["valueField"])).ToArray();
         }

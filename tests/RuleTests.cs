@@ -16,10 +16,9 @@ namespace MsAdapter.Tests
             Assert.Equal(message, (string)data["message"]);
         }
 
-        private static object[] Position(string camera)
+        private static double[] Position(string camera)
         {
-            Dictionary<string, object> data = (Dictionary<string, object>)Get("GetCameraCurrentPTZ", Operator("deviceGuid=" + camera))["data"];
-            return ((object[])data["movementField"]).Select(p => (object)System.Convert.ToDouble(((Dictionary<string, object>)p)["valueField"])).ToArray();
+            return JobTests.Position(Get("GetCameraCurrentPTZ", Operator("deviceGuid=" + camera)));
         }
 
         [Fact]
@@ -66,9 +65,9 @@ namespace MsAdapter.Tests
         {
             Assert.True((bool)Get("SetCameraPTZ", Operator("deviceGuid=" + GateCamera, "command=absolute", "value=0,0,1"))["success"]);
             Assert.True((bool)Get("SetCameraPTZ", Operator("deviceGuid=" + GateCamera, "command=relative", "value=5,0,2"))["success"]);
-            Assert.Equal(new object[] { 5.0, 0.0, 3.0 }, Position(GateCamera));
+            Assert.Equal(new[] { 5.0, 0.0, 3.0 }, Position(GateCamera));
             Assert.True((bool)Get("SetCameraPTZ", Operator("deviceGuid=" + GateCamera, "command=relative", "value=-5,4,0"))["success"]);
-            Assert.Equal(new object[] { 0.0, 4.0, 3.0 }, Position(GateCamera));
+            Assert.Equal(new[] { 0.0, 4.0, 3.0 }, Position(GateCamera));
         }
 
         /// <summary>The Nucleus post of that type for the alarm, once the receiver has it.</summary>
