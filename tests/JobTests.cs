@@ -99,8 +99,10 @@ namespace MsAdapter.Tests
         {
             Dictionary<string, object> size = Get("GetCameraStreamDimensions", Operator("device_guid=" + LobbyCamera));
             AssertSuccess(size);
-            Assert.True((int)size["width"] > 0 && (int)size["height"] > 0);
-            AssertSuccess(Get("testGetCameraStreamDimensions", "deviceGuid=" + GateCamera));
+            Assert.Equal(new[] { 320, 240 }, new[] { (int)size["width"], (int)size["height"] });
+            Dictionary<string, object> gate = Get("testGetCameraStreamDimensions", "deviceGuid=" + GateCamera);
+            AssertSuccess(gate);
+            Assert.Equal(new[] { 640, 480 }, new[] { (int)gate["width"], (int)gate["height"] });
         }
 
         [Fact]

@@ -23,13 +23,13 @@ namespace StandIn
         private const string XmlHeader = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>";
 
         private readonly Func<string, bool> isTokenValid;
-        private readonly Func<Guid, bool> isCameraKnown;
+        private readonly Func<Guid, Device> cameraOf;
         private readonly Func<Guid, List<Tuple<DateTime, DateTime>>> recordings;
 
-        public ImageProtocol(Func<string, bool> isTokenValid, Func<Guid, bool> isCameraKnown, Func<Guid, List<Tuple<DateTime, DateTime>>> recordings)
+        public ImageProtocol(Func<string, bool> isTokenValid, Func<Guid, Device> cameraOf, Func<Guid, List<Tuple<DateTime, DateTime>>> recordings)
         {
             this.isTokenValid = isTokenValid;
-            this.isCameraKnown = isCameraKnown;
+            this.cameraOf = cameraOf;
             this.recordings = recordings;
         }
 
@@ -41,6 +41,7 @@ namespace StandIn
             char[] chars = new char[4097];
             object writeLock = new object();
             Guid camera = Guid.Empty;
+            Device device = null;
             bool connected = false;
             int width = 640, height = 480;
             long position = 0;
@@ -111,7 +112,7 @@ namespace StandIn
                         {
                             reason = "Invalid token";
                         }
-                        else if (!Guid.TryParse(Param(doc, "cameraid"), out camera) || !isCameraKnown(camera))
+                        else if (!Guid.TryParse(Param(doc, "cameraid"), out camera) || (device = cameraOf(camera)) == null)
                         {
                             reason = "Unknown camera";
                         }
@@ -119,13 +120,14 @@ namespace StandIn
                         int w, h;
                         int.TryParse(Param(doc, "width"), out w);
                         int.TryParse(Param(doc, "height"), out h);
-                        // the camera's own image is 4:3; keeping the aspect fits it inside the asked box
-                        if (w <= 0 && h <= 0) { w = 640; h = 480; }
-                        else if (w <= 0) { w = h * 4 / 3; }
-                        else if (h <= 0) { h = w * 3 / 4; }
+                        // no size asked sends the camera's own; one side or keeping the aspect follows the camera's aspect
+                        int ownWidth = connected ? device.Width : 640, ownHeight = connected ? device.Height : 480;
+                        if (w <= 0 && h <= 0) { w = ownWidth; h = ownHeight; }
+                        else if (w <= 0) { w = h * ownWidth / ownHeight; }
+                        else if (h <= 0) { h = w * ownHeight / ownWidth; }
                         else if (Param(doc, "keepaspectratio") == "yes")
                         {
-                            if (w * 3 > h * 4) { w = h * 4 / 3; } else { h = w * 3 / 4; }
+                            if (w * ownHeight > h * ownWidth) { w = h * ownWidth / ownHeight; } else { h = w * ownHeight / ownWidth; }
                         }
                         width = Math.Max(1, w);
                         height = Math.Max(1, h);

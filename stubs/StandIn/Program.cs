@@ -108,7 +108,7 @@ namespace StandIn
                         return commands.Handle(request);
                     }
                     return HttpResponse.Text(404, "Not Found", "No service at " + request.Path);
-                }, stream => new ImageProtocol(token => world.TokenUser(token) != null, id => current.Devices.Any(d => d.Id == id && d.Kind == "camera"), world.RecordingsOf).Serve(stream, ""));
+                }, stream => new ImageProtocol(token => world.TokenUser(token) != null, id => current.Devices.FirstOrDefault(d => d.Id == id && d.Kind == "camera"), world.RecordingsOf).Serve(stream, ""));
             }
 
             string log = settings["receiver_log"];
