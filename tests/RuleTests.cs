@@ -87,6 +87,7 @@ namespace MsAdapter.Tests
                 .Where(a => (string)a["name"] == "Lobby panic").Max(a => (int)a["local_id"]).ToString();
             string created = NucleusPost("CalbeviaNewAlarm", localId);
             Assert.Contains("ms_alarm_lobby+panic=true", created);
+            Assert.Equal("Panic button pressed in the lobby (reception & lifts)", System.Web.HttpUtility.ParseQueryString(created.Substring(created.IndexOf(" Nucleus ") + 9))["ms_alarm_description"]);
             Assert.Contains("ms_alarm_state=1", created);
 
             Assert.True((bool)Get("ChangeAlarmState", Operator("alarm_id=" + localId, "to_state=11"))["success"]);

@@ -14,6 +14,7 @@ namespace MsAdapter.Tests
             Assert.Equal(time, TimeConverter.FromDouble(1700000000123.9));
             Assert.Equal(TimeConverter.FromInt(1500), TimeConverter.FromDouble(1500));
             Assert.Equal(1500, TimeConverter.ToInt(TimeConverter.FromInt(1500)));
+            Assert.Throws<OverflowException>(() => TimeConverter.ToInt(TimeConverter.FromString("1700000000123")));
         }
     }
 }

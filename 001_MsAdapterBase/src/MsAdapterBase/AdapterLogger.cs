@@ -106,11 +106,13 @@ namespace MsAdapterBase
                     // registered, and the method then returns false.
                     EventLog.CreateEventSource(strLogName, strLogName);
                     // 10240 KB is the 10 MB log size limit.
-                    EventLog log = new EventLog { Source = strLogName, Log = strLogName, MaximumKilobytes = 10240 }; //10MB
-                    // Entries are kept for at least 28 days before old ones can be overwritten.
-                    log.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 28); //28days
-                    log.Source = strLogName;
-                    log.WriteEntry("The " + strLogName + " was successfully initialized.", EventLogEntryType.Information);
+                    using (EventLog log = new EventLog { Source = strLogName, Log = strLogName, MaximumKilobytes = 10240 }) //10MB
+                    {
+                        // Entries are kept for at least 28 days before old ones can be overwritten.
+                        log.ModifyOverflowPolicy(OverflowAction.OverwriteOlder, 28); //28days
+                        log.Source = strLogName;
+                        log.WriteEntry("The " + strLogName + " was successfully initialized.", EventLogEntryType.Information);
+                    }
                     bReturn = true;
                 } catch {
                     bReturn = false;

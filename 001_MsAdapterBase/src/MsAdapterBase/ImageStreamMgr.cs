@@ -9,8 +9,8 @@ namespace MsAdapterBase
 {
     /// <summary>
     /// Owns every ImageStream it creates: a background thread updates the live ones and stops and
-    /// drops any that stop streaming. Access to the stream list is serialized by one mutex, except
-    /// in the read-only status properties, which copy the list without taking it.
+    /// drops any that stop streaming. Access to the stream list is serialized by one mutex; the
+    /// read-only status properties take it only to copy the list.
     /// </summary>
     public class ImageStreamMgr
     {
@@ -238,6 +238,7 @@ namespace MsAdapterBase
                 {
                     m_Logger.WriteToEventLog(m_Logger.LogName, "[ImageStreamMgr]", "Exception thrown while creating/initializing ImageStream server: "
                         + ex.Message + ". " + ex.InnerException?.ToString() + ". " + ex.StackTrace, AdapterLogger.LogEntryType.Error);
+                    newstream.Stop();
                     res.success = false;
                     res.message = ex.Message;
                 }
@@ -371,6 +372,7 @@ namespace MsAdapterBase
                 {
                     m_Logger.WriteToEventLog(m_Logger.LogName, "[ImageStreamMgr]", "Exception thrown while creating/initializing ImageStream server: "
                         + ex.Message + ". " + ex.InnerException?.ToString() + ". " + ex.StackTrace, AdapterLogger.LogEntryType.Error);
+                    newstream.Stop();
                     res.success = false;
                     res.message = ex.Message;
                 }
@@ -491,7 +493,7 @@ namespace MsAdapterBase
                         }
                         System.Threading.Thread.Sleep(1000);
                     }
-                    catch (AbandonedMutexException e)
+                    catch (Exception e)
                     {
                         m_Logger.WriteToEventLog(m_Logger.LogName, "[ImageStreamMgr]", "Exception caught inside UpdateProc loop: " + e.Message + "\n" + e.StackTrace, AdapterLogger.LogEntryType.Warning);
                         m_mutexStreamList.ReleaseMutex();
@@ -526,8 +528,7 @@ namespace MsAdapterBase
         }
 
         /// <summary>
-        /// Builds an HTML fragment. It copies the list without taking the mutex, so it can run
-        /// during a change and is only a best-effort snapshot.
+        /// Builds an HTML fragment from a copy of the list taken under the mutex.
         /// </summary>
         public string StatusString
         {
@@ -536,7 +537,10 @@ namespace MsAdapterBase
                 if (m_lstImageStreams.Count == 0)
                 { return "No active streams"; }
                 string str = "Active streams: <br/><ul>";
-                foreach (ImageStream stream in new List<ImageStream>(m_lstImageStreams))
+                m_mutexStreamList.WaitOne();
+                List<ImageStream> streams = new List<ImageStream>(m_lstImageStreams);
+                m_mutexStreamList.ReleaseMutex();
+                foreach (ImageStream stream in streams)
                 {
                     str += "<li>[" + stream.StreamingPort.ToString() + "] Camera " + stream.CameraGuid
                         + "; " + (stream.IsLive ? "Live" : "Playback") + "; " + stream.ClientCount.ToString() + " clients.</li>";
@@ -584,7 +588,10 @@ namespace MsAdapterBase
             get
             {
                 Dictionary<int, string> res = new Dictionary<int, string>();
-                foreach (ImageStream stream in new List<ImageStream>(m_lstImageStreams))
+                m_mutexStreamList.WaitOne();
+                List<ImageStream> streams = new List<ImageStream>(m_lstImageStreams);
+                m_mutexStreamList.ReleaseMutex();
+                foreach (ImageStream stream in streams)
                 {
                     res.Add(stream.StreamingPort, stream.CameraGuid);
                 }

@@ -87,27 +87,27 @@ namespace MsAdapterBase
 		}
 
 		/// <summary>
-		/// The finalizer waits up to 5 s for each thread and then aborts any thread still running.
-		/// It expects StartProc to have created all three threads.
+		/// The finalizer waits up to 5 s for each thread that StartProc created and then aborts any
+		/// thread still running.
 		/// </summary>
 		~MsAlarmMgr()
 		{
 			m_bEndPollerProc = true;
 			m_bEndSenderProc = true;
 
-			m_threadAlarmPoller.Join(5000);
-			m_threadAlarmSender.Join(5000);
-			m_threadAlarmSenderSenfi.Join(5000);
+			m_threadAlarmPoller?.Join(5000);
+			m_threadAlarmSender?.Join(5000);
+			m_threadAlarmSenderSenfi?.Join(5000);
 
-			if (m_threadAlarmPoller.IsAlive)
+			if (m_threadAlarmPoller?.IsAlive == true)
 			{
 				m_threadAlarmPoller.Abort();
 			}
-			if (m_threadAlarmSender.IsAlive)
+			if (m_threadAlarmSender?.IsAlive == true)
 			{
 				m_threadAlarmSender.Abort();
 			}
-			if (m_threadAlarmSenderSenfi.IsAlive)
+			if (m_threadAlarmSenderSenfi?.IsAlive == true)
 			{
 				m_threadAlarmSenderSenfi.Abort();
 			}
@@ -133,8 +133,8 @@ namespace MsAdapterBase
 		}
 
 		/// <summary>
-		/// The form body is built from the dictionary as key=value pairs joined by '&amp;'. The
-		/// return is true only when a response body was read.
+		/// The form body is built from the dictionary as key=value pairs joined by '&amp;', each
+		/// value URL-encoded. The return is true only when a response body was read.
 		/// </summary>
 		private bool SendNotificationToNucleus(StringDictionary parameters, out string errMsg)
 		{
@@ -145,7 +145,7 @@ namespace MsAdapterBase
 				string parameterStr = string.Empty;
 				foreach (System.Collections.DictionaryEntry entry in parameters)
 				{
-					parameterStr += entry.Key?.ToString() + "=" + entry.Value?.ToString() + "&";
+					parameterStr += entry.Key?.ToString() + "=" + System.Web.HttpUtility.UrlEncode(entry.Value?.ToString()) + "&";
 				}
 				// This strips the trailing '&' left by the loop. With an empty dictionary the
 				// length is 0, Substring throws, and the catch below turns that into a false
@@ -347,6 +347,7 @@ namespace MsAdapterBase
 						// that moment are recorded below but not queued, so states reached while
 						// disconnected are not forwarded unless they change again afterwards.
 						m_dtCurrentAlarms.Clear();
+						m_bAlarmClientOpened = false;
 						// Windows authentication against a Corporate server uses the
 						// credential-based client. Every other combination uses the token client,
 						// and the same choice decides which client the poll branch below uses.
@@ -748,7 +749,7 @@ namespace MsAdapterBase
 				if (alarms.Length > 0)
 				{
 					AlarmLine line = alarms[0];
-					if (MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate)
+					if (MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate && credtype.ToLower() == "windows")
 					{
 						// The existing priority is passed back in unchanged, together with a null
 						// message, so that only the state is set.
@@ -797,14 +798,14 @@ namespace MsAdapterBase
 				{
 					alarmClientToken = GetAlarmCommandTokenClient();
 					alarmClientToken.Open();
-					LoginInfo loginInfo = MsLoginMgr.Instance.GetLoginInfo(msUsername);
+					LoginInfo loginInfo = MsLoginMgr.Instance.GetLoginInfo(msUsername, msPassword, msDomain, credtype);
 					alarms = alarmClientToken.GetAlarmLines(loginInfo.Token, 0, 1, filter);
 				}
 
 				if (alarms.Length > 0)
 				{
 					AlarmLine line = alarms[0];
-					if(MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate)
+					if(MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate && credtype.ToLower() == "windows")
 					{
 						// The note is sent with -1 for both state and priority.
 						alarmClient.UpdateAlarm(line.Id, message, -1, -1, DateTime.Now, null);
@@ -853,14 +854,14 @@ namespace MsAdapterBase
 				{
 					alarmClientToken = GetAlarmCommandTokenClient();
 					alarmClientToken.Open();
-					LoginInfo loginInfo = MsLoginMgr.Instance.GetLoginInfo(msUsername);
+					LoginInfo loginInfo = MsLoginMgr.Instance.GetLoginInfo(msUsername, msPassword, msDomain, credtype);
 					alarms = alarmClientToken.GetAlarmLines(loginInfo.Token, 0, 1, filter);
 				}
 				if (alarms.Length > 0)
 				{
 					AlarmLine line = alarms[0];
 					AlarmHistory[] history = null;
-					if(MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate)
+					if(MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate && credtype.ToLower() == "windows")
 					{
 						history = alarmClient.GetAlarmHistory(line.Id);
 					}

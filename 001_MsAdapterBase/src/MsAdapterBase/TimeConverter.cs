@@ -66,9 +66,9 @@ namespace MsAdapterBase
                 var delta = TimeZone.CurrentTimeZone.GetDaylightChanges(time.Year);
                 time = time.AddHours(-delta.Delta.Hours);
             }
-            // The cast wraps for spans beyond about 24.8 days, since int holds at most 2147483647
-            // milliseconds.
-            return (int)((time - _dt1970).Ticks / 10000);
+            // int holds at most 2147483647 milliseconds (about 24.8 days); a longer span throws
+            // OverflowException instead of wrapping.
+            return checked((int)((time - _dt1970).Ticks / 10000));
         }
     }
 }
