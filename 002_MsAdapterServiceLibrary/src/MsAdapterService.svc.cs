@@ -273,14 +273,21 @@ namespace MsAdapterServiceLibrary
 
                 string ipaddress = "localhost";
                 #region try getting the primary ip address
-                IPHostEntry localIPHostEntry = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (IPAddress ipAddr in localIPHostEntry.AddressList)
+                try
                 {
-                    if (ipAddr.AddressFamily == AddressFamily.InterNetwork)
+                    IPHostEntry localIPHostEntry = Dns.GetHostEntry(Dns.GetHostName());
+                    foreach (IPAddress ipAddr in localIPHostEntry.AddressList)
                     {
-                        // ipv4
-                        ipaddress = ipAddr.ToString();
+                        if (ipAddr.AddressFamily == AddressFamily.InterNetwork)
+                        {
+                            // ipv4
+                            ipaddress = ipAddr.ToString();
+                        }
                     }
+                }
+                catch (SocketException)
+                {
+                    // the host name does not resolve: streams keep "localhost"
                 }
                 #endregion
 
@@ -649,7 +656,7 @@ namespace MsAdapterServiceLibrary
                     Stream fileStream = null;
                     try
                     {
-                        fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                        fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                     }
                     catch (Exception ex)
                     {
@@ -664,7 +671,7 @@ namespace MsAdapterServiceLibrary
                 Stream fileStream = null;
                 try
                 {
-                    fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                    fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                 }
                 catch (Exception ex)
                 {
@@ -709,7 +716,7 @@ namespace MsAdapterServiceLibrary
                 Stream fileStream = null;
                 try
                 {
-                    fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                    fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                 }
                 catch (Exception ex)
                 {
@@ -750,7 +757,7 @@ namespace MsAdapterServiceLibrary
                 Stream fileStream = null;
                 try
                 {
-                    fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                    fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                 }
                 catch (Exception ex)
                 {
@@ -793,7 +800,7 @@ namespace MsAdapterServiceLibrary
                     Stream fileStream = null;
                     try
                     {
-                        fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                        fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                     }
                     catch (Exception ex)
                     {
@@ -814,7 +821,7 @@ namespace MsAdapterServiceLibrary
                     Stream fileStream = null;
                     try
                     {
-                        fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                        fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                     }
                     catch (Exception ex)
                     {
@@ -829,7 +836,7 @@ namespace MsAdapterServiceLibrary
                 Stream fileStream = null;
                 try
                 {
-                    fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                    fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                 }
                 catch (Exception ex)
                 {
@@ -874,7 +881,7 @@ namespace MsAdapterServiceLibrary
                     Stream fileStream = null;
                     try
                     {
-                        fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                        fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                     }
                     catch (Exception ex)
                     {
@@ -895,7 +902,7 @@ namespace MsAdapterServiceLibrary
                     Stream fileStream = null;
                     try
                     {
-                        fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                        fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                     }
                     catch (Exception ex)
                     {
@@ -910,7 +917,7 @@ namespace MsAdapterServiceLibrary
                 Stream fileStream = null;
                 try
                 {
-                    fileStream = new FileStream("not-available.jpg", FileMode.Open);
+                    fileStream = new FileStream("not-available.jpg", FileMode.Open, FileAccess.Read);
                 }
                 catch (Exception ex)
                 {
@@ -3570,6 +3577,7 @@ namespace MsAdapterServiceLibrary
                             }
                         }
                     }
+                    configConnect.Close();
                     alarmdefs_info.success = true;
                 }
                 catch (Exception ex)
