@@ -41,12 +41,8 @@ namespace MsAdapter.Tests
         {
             string unknown = "deviceGuid=0b6c2d9e-51f0-4c57-a8a3-1f3e2f0c9d11";
             AssertFailure("Camera with id '{0}' not found.", Get("GetCameraCurrentPTZ", Operator(unknown)));
-            string fallback = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "not-available.jpg");
-            // another request may be sending the fallback image at the same time
-            using (new System.IO.FileStream(fallback, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
-            {
-                Assert.Equal(System.IO.File.ReadAllBytes(fallback), GetBytes("GetLiveFeedImage2", Operator(unknown, "width=160", "height=120", "keepRatio=true")));
-            }
+            Assert.Equal(System.IO.File.ReadAllBytes(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "not-available.jpg")),
+                GetBytes("GetLiveFeedImage2", Operator(unknown, "width=160", "height=120", "keepRatio=true")));
             Assert.False((bool)Get("GetCameraLiveStream", Operator("device_guid=0b6c2d9e-51f0-4c57-a8a3-1f3e2f0c9d11", "clientip=127.0.0.1", "width=160", "height=120", "keep_ratio=true"))["success"]);
         }
 
