@@ -21,10 +21,10 @@ stale() # program, source folders...: true when the program is missing or older 
     [ ! -f "$1" ] || [ -n "$(find "${@:2}" \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' -o -name '*.props' \) \
         -not -path '*/bin/*' -not -path '*/obj/*' -newer "$1" -print -quit)" ]
 }
-if stale "$host" 001_MsAdapterBase 002_MsAdapterServiceLibrary 003_ServerCommandService MsAdapterHost Directory.Build.props; then
+if stale "$host" MsAdapterBase MsAdapterServiceLibrary ServerCommandService MsAdapterHost Directory.Build.props; then
     dotnet build MsAdapterHost/MsAdapterHost.csproj -nologo -v quiet
 fi
-if stale "$standin" 001_MsAdapterBase 003_ServerCommandService stubs/StandIn Directory.Build.props; then
+if stale "$standin" MsAdapterBase ServerCommandService stubs/StandIn Directory.Build.props; then
     dotnet build stubs/StandIn/StandIn.csproj -nologo -v quiet
 fi
 bash stubs/make-cert.sh
