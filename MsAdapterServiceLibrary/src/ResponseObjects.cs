@@ -13,13 +13,13 @@ namespace MsAdapterServiceLibrary
     {
         private String m_strAdapterVersion;
         private DateTime m_timeAdapterStartTime;
-        private String m_strAdaptertUptime;
+        private String m_strAdapterUptime;
         private ServerConnectionInfo m_NucleusSvrInfo;
         private ServerConnectionInfo m_MsMgmtSvrInfo;
         private ServerConnectionInfo m_MsEventSvrInfo;
         private List<ServerConnectionInfo> m_MsRecordingSvrInfo;
         private ServerConnectionInfo m_SysInfoXMLInfo;
-        private List<String> m_lstUserTokens;
+        private List<String> m_lstLoggedInUsers;
         /// <summary>
         /// These fields have no access modifier and so default to private. Like every field, they
         /// reach the wire only through the [DataMember] properties.
@@ -58,8 +58,8 @@ namespace MsAdapterServiceLibrary
         [DataMember()]
         public String AdapterUpTime
         {
-            get { return m_strAdaptertUptime; }
-            set { m_strAdaptertUptime = value; }
+            get { return m_strAdapterUptime; }
+            set { m_strAdapterUptime = value; }
         }
 
         [DataMember()]
@@ -104,8 +104,8 @@ namespace MsAdapterServiceLibrary
         [DataMember()]
         public List<String> LoggedInUsers
         {
-            get { return m_lstUserTokens; }
-            set { m_lstUserTokens = value; }
+            get { return m_lstLoggedInUsers; }
+            set { m_lstLoggedInUsers = value; }
         }
 
         /// <summary>
