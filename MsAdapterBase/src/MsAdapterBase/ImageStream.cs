@@ -21,7 +21,7 @@ namespace MsAdapterBase
         private uint m_uiStreamId = 0;
         private int m_iRequestedWidth = 320;
         private int m_iRequestedHeight= 240;
-        private bool m_mRequestedKeepAspect = true;
+        private bool m_bRequestedKeepAspect = true;
 
 
         private ImageServerConnection m_MsImgSvrConnection;
@@ -97,11 +97,11 @@ namespace MsAdapterBase
 
             m_iRequestedWidth = width;
             m_iRequestedHeight = height;
-            m_mRequestedKeepAspect = keepaspect;
+            m_bRequestedKeepAspect = keepaspect;
 
             // The recorder connection is made on port 80 with the requested size; SetToken must
             // follow before the receiver thread starts.
-            m_MsImgSvrConnection = new ImageServerConnection(m_uiStreamId, recorderUri, m_strCameraGuid, 80, width, height, m_mRequestedKeepAspect, m_bVerboseLogs);
+            m_MsImgSvrConnection = new ImageServerConnection(m_uiStreamId, recorderUri, m_strCameraGuid, 80, width, height, m_bRequestedKeepAspect, m_bVerboseLogs);
             m_MsImgSvrConnection.SetToken(token);
 
             // Start the image capture from the event server
@@ -114,7 +114,7 @@ namespace MsAdapterBase
             {
                 // Playback replaces the connection built above so the start and end times are set
                 // on the instance the receiver thread will run.
-                m_MsImgSvrConnection = new ImageServerConnection(m_uiStreamId, recorderUri, m_strCameraGuid, 80, width, height, m_mRequestedKeepAspect, m_bVerboseLogs);
+                m_MsImgSvrConnection = new ImageServerConnection(m_uiStreamId, recorderUri, m_strCameraGuid, 80, width, height, m_bRequestedKeepAspect, m_bVerboseLogs);
                 m_MsImgSvrConnection.SetToken(token);
                 m_MsImgSvrConnection.PlaybackStartTime = m_fStartTime;
                 m_MsImgSvrConnection.PlaybackEndTime = m_fEndTime;
@@ -154,8 +154,8 @@ namespace MsAdapterBase
             // same connection and the size is copied from it.
             m_StreamingSvr = new ImageStreamingServer(m_uiStreamId, m_MsImgSvrConnection, m_bSecureMode, m_bVerboseLogs);
             // Handlers are attached before Start so the first client connection is counted.
-            m_StreamingSvr.OnClientConnectedEvent+= new ImageStreamingServer.ImageStreamingServerEventHandler(OnImageServerConnectionClientConnected);
-            m_StreamingSvr.OnClientDisconnectedEvent+= new ImageStreamingServer.ImageStreamingServerEventHandler(OnImageServerConnectionClientDisconnected);
+            m_StreamingSvr.OnClientConnectedEvent+= new ImageStreamingServer.ImageStreamingServerEventHandler(OnStreamingServerClientConnected);
+            m_StreamingSvr.OnClientDisconnectedEvent+= new ImageStreamingServer.ImageStreamingServerEventHandler(OnStreamingServerClientDisconnected);
             m_StreamingSvr.Start(m_iSvrPort);
 
             // The stream size is what the connection reports, which may differ from the requested
@@ -417,14 +417,14 @@ namespace MsAdapterBase
 
         #region event handlers
 
-        public void OnImageServerConnectionClientConnected(object p)
+        public void OnStreamingServerClientConnected(object sender)
         {
             // Raised by the streaming server, possibly from its own threads; the counters are
             // changed without locking.
             m_iClientsConnected++;
         }
 
-        public void OnImageServerConnectionClientDisconnected(object p)
+        public void OnStreamingServerClientDisconnected(object sender)
         {
             // Both the connected clients and the expected open client connections are decremented
             // so that a stream with no clients left and no pending requests is killed.

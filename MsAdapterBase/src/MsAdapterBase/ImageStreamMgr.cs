@@ -475,10 +475,10 @@ namespace MsAdapterBase
                                     // Id and port are read before Stop so the removal log shows
                                     // them as they were while the stream was running.
                                     uint uiId = stream.StreamID;
-                                    int newstreamport = stream.StreamingPort;
+                                    int iPort = stream.StreamingPort;
                                     stream.Stop();
                                     m_lstImageStreams.Remove(stream);
-                                    m_Logger.WriteToEventLog(m_Logger.LogName, "[ImageStreamMgr]", "Stream [" + uiId.ToString() + "]. Port [" + newstreamport.ToString() + "]. Stream removed.",
+                                    m_Logger.WriteToEventLog(m_Logger.LogName, "[ImageStreamMgr]", "Stream [" + uiId.ToString() + "]. Port [" + iPort.ToString() + "]. Stream removed.",
                                         AdapterLogger.LogEntryType.Information);
                                 }
                             }

@@ -27,7 +27,7 @@ namespace MsAdapterBase
 		/// this entry to decide whether to forward it, so the entry must be replaced whenever a new
 		/// state is queued.
 		/// </summary>
-		private ConcurrentDictionary<int, AlarmLine> m_dtCurrentAlarms; //<alarmId, alarm>
+		private ConcurrentDictionary<int, AlarmLine> m_dictCurrentAlarms; //<alarmId, alarm>
 
 		private ConcurrentQueue<AlarmLine> m_quAlarmSendingBuffer;
 
@@ -68,7 +68,7 @@ namespace MsAdapterBase
 
 		public int AlarmListCount
 		{
-			get { return m_dtCurrentAlarms.Count; }
+			get { return m_dictCurrentAlarms.Count; }
 		}
 
 		public int AlarmBufferCount
@@ -78,7 +78,7 @@ namespace MsAdapterBase
 
 		public MsAlarmMgr(int alarmPollingInterval, bool verboseLogs = false)
 		{
-			m_dtCurrentAlarms = new ConcurrentDictionary<int, AlarmLine>();
+			m_dictCurrentAlarms = new ConcurrentDictionary<int, AlarmLine>();
 			m_quAlarmSendingBuffer = new ConcurrentQueue<AlarmLine>();
 			m_quAlarmSendingBufferSenfi = new ConcurrentQueue<AlarmLine>();
 			m_iAlarmPollingInterval = alarmPollingInterval;
@@ -346,7 +346,7 @@ namespace MsAdapterBase
 						// The snapshot is rebuilt on every (re)connect. Alarms already open at
 						// that moment are recorded below but not queued, so states reached while
 						// disconnected are not forwarded unless they change again afterwards.
-						m_dtCurrentAlarms.Clear();
+						m_dictCurrentAlarms.Clear();
 						m_bAlarmClientOpened = false;
 						// Windows authentication against a Corporate server uses the
 						// credential-based client. Every other combination uses the token client,
@@ -413,11 +413,10 @@ namespace MsAdapterBase
 							for (int i = 0; i < alarms.Length; i++)
 							{
 								AlarmLine alarm = alarms[i];
-								int localId = alarm.LocalId;
 
 								try
 								{
-									m_dtCurrentAlarms.TryAdd(alarm.LocalId, alarm);
+									m_dictCurrentAlarms.TryAdd(alarm.LocalId, alarm);
 								}
 								catch(Exception ex)
 								{
@@ -441,7 +440,6 @@ namespace MsAdapterBase
 
 				if (m_bPollerConnected)
 				{
-					int i;
 					try
 					{
 						if (MsParameterMgr.msServerType == MsParameterMgr.ServerType.Corporate && MsParameterMgr.msAuthType.ToLower() == "windows")
@@ -471,20 +469,20 @@ namespace MsAdapterBase
 						}
 
 
-						for (i = 0; i < alarms.Length; i++)
+						for (int i = 0; i < alarms.Length; i++)
 						{
 							AlarmLine alarm = alarms[i];
 							int alarmId = alarm.LocalId;
 							// Only a change of State counts. Edits to other fields of a known
 							// alarm, such as priority or description, produce no notification.
-							if (m_dtCurrentAlarms.ContainsKey(alarmId))
+							if (m_dictCurrentAlarms.ContainsKey(alarmId))
 							{
-								if(m_dtCurrentAlarms[alarmId].State != alarm.State)
+								if(m_dictCurrentAlarms[alarmId].State != alarm.State)
 								{
 									// The stored line is replaced before enqueueing, so the next
 									// poll compares against this state and the same state is never
 									// queued twice.
-									m_dtCurrentAlarms[alarmId] = alarm;
+									m_dictCurrentAlarms[alarmId] = alarm;
 									// The same AlarmLine instance goes to both queues. Each
 									// endpoint has its own sender thread, so a failing endpoint
 									// never delays delivery to the other.
@@ -496,7 +494,7 @@ namespace MsAdapterBase
 							{
 								try
 								{
-									m_dtCurrentAlarms.TryAdd(alarm.LocalId, alarm);
+									m_dictCurrentAlarms.TryAdd(alarm.LocalId, alarm);
 								}
 								catch (Exception ex)
 								{
@@ -874,7 +872,7 @@ namespace MsAdapterBase
 					// Notes are returned oldest first, with empty history entries dropped. An
 					// alarm with no notes gives an empty array, while no matching alarm or an
 					// error gives null.
-					return history.OrderBy(item => item.Time).Where(h => !string.IsNullOrEmpty(h.Text)).ToArray().Select(i => i.Text).ToArray();
+					return history.OrderBy(item => item.Time).Where(h => !string.IsNullOrEmpty(h.Text)).Select(i => i.Text).ToArray();
 				}
 
 				return null;

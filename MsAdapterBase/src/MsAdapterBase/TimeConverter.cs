@@ -14,7 +14,7 @@ namespace MsAdapterBase
         {
             // The cast truncates millisec to whole milliseconds before scaling; 10000 ticks make
             // one millisecond, so 1500.9 gives 15000000 ticks.
-            var result = _dt1970 + new TimeSpan((long)millisec * 10000);
+            var result = _dt1970 + new TimeSpan((long)millisec * TimeSpan.TicksPerMillisecond);
             if (TimeZone.CurrentTimeZone.IsDaylightSavingTime(result))
             {
                 var delta = TimeZone.CurrentTimeZone.GetDaylightChanges(result.Year);
@@ -25,9 +25,9 @@ namespace MsAdapterBase
 
         public static DateTime FromInt(int millisec)
         {
-            // The 10000L literal widens to long before multiplying, so large int inputs cannot
-            // overflow.
-            var result = _dt1970 + new TimeSpan(millisec * 10000L);
+            // TicksPerMillisecond is a long, so the product is computed in long and large int inputs
+            // cannot overflow.
+            var result = _dt1970 + new TimeSpan(millisec * TimeSpan.TicksPerMillisecond);
             if (TimeZone.CurrentTimeZone.IsDaylightSavingTime(result))
             {
                 var delta = TimeZone.CurrentTimeZone.GetDaylightChanges(result.Year);
@@ -38,7 +38,7 @@ namespace MsAdapterBase
 
         public static DateTime FromString(string millisec)
         {
-            var result = _dt1970 + new TimeSpan(Int64.Parse(millisec, System.Globalization.NumberStyles.Integer) * 10000);
+            var result = _dt1970 + new TimeSpan(Int64.Parse(millisec, System.Globalization.NumberStyles.Integer) * TimeSpan.TicksPerMillisecond);
             if (TimeZone.CurrentTimeZone.IsDaylightSavingTime(result))
             {
                 var delta = TimeZone.CurrentTimeZone.GetDaylightChanges(result.Year);
@@ -56,7 +56,7 @@ namespace MsAdapterBase
                 // millisecond count.
                 time = time.AddHours(-delta.Delta.Hours);
             }
-            return (time - _dt1970).Ticks / 10000;
+            return (time - _dt1970).Ticks / TimeSpan.TicksPerMillisecond;
         }
 
         public static int ToInt(DateTime time)
@@ -68,7 +68,7 @@ namespace MsAdapterBase
             }
             // int holds at most 2147483647 milliseconds (about 24.8 days); a longer span throws
             // OverflowException instead of wrapping.
-            return checked((int)((time - _dt1970).Ticks / 10000));
+            return checked((int)((time - _dt1970).Ticks / TimeSpan.TicksPerMillisecond));
         }
     }
 }
