@@ -268,7 +268,7 @@ namespace MsAdapterServiceLibrary
                 sysInfoMgr.Connect();
                 #endregion
 
-                alarmMgr = new MsAdapterBase.MsAlarmMgr(alarm_polling_interval, !MsParameterMgr.productionMode);
+                alarmMgr = new MsAlarmMgr(alarm_polling_interval, !MsParameterMgr.productionMode);
                 alarmMgr.StartProc();
 
                 string ipaddress = "localhost";
@@ -515,7 +515,7 @@ namespace MsAdapterServiceLibrary
                         }
                         else
                         {
-                            recorderList = authMgr.GetBasicConnenction(msUsername).Server.GetConfiguration(loginInfo.Token).Recorders;
+                            recorderList = authMgr.GetBasicConnection(msUsername).Server.GetConfiguration(loginInfo.Token).Recorders;
                         }
 
                         if (deviceType.Equals("camera") || deviceType.Equals("all"))
@@ -607,7 +607,7 @@ namespace MsAdapterServiceLibrary
             MsAdapterRecorderCommandService.JPEGData snapshot;
             ServerCommandWrapper.LoginInfo loginInfo = null;
             String msUsername, msPassword;
-            Uri sysInfoUri;
+            Uri cameraRecorderUri;
             if (decrypter.Decrypt(msEncryptedUsername, "", enc_type, out msUsername)
                 && decrypter.Decrypt(msEncryptedPassword, msUsername, enc_type, out msPassword))
             {
@@ -626,11 +626,11 @@ namespace MsAdapterServiceLibrary
                         loginInfo = authMgr.Login(msUsername, msPassword, msDomain, credtype);
                         Console.WriteLine("[GetLatestImage] LoginInfo expired. Logging in again");
                     }
-                    sysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                    if (sysInfoUri != null)
+                    cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                    if (cameraRecorderUri != null)
                     {
                         MsAdapterRecorderCommandService.RecorderCommandService rcs = new MsAdapterRecorderCommandService.RecorderCommandService();
-                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", sysInfoUri.AbsoluteUri);
+                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", cameraRecorderUri.AbsoluteUri);
                         snapshot = rcs.JPEGGetAt(loginInfo.Token, new Guid(deviceGuid), DateTime.Now.ToLocalTime());
                     }
                     else
@@ -648,8 +648,7 @@ namespace MsAdapterServiceLibrary
                 // check if snapshot is valid
                 if (snapshot != null && snapshot.Data.Length != 0)
                 {
-                    var stream = new MemoryStream(snapshot.Data);
-                    return stream;
+                    return new MemoryStream(snapshot.Data);
                 }
                 else
                 {
@@ -1001,14 +1000,12 @@ namespace MsAdapterServiceLibrary
                         if ((seqList != null) && (seqList.Length != 0))
                         {
                             sequence_info.success = true;
-                            int jj = 0;
                             foreach (var item in seqList)
                             {
                                 ImageSquence imgseq = new ImageSquence();
                                 imgseq.from_timestamp = Utils.DateTimeToUnixTimestamp(item.TimeBegin).ToString();
                                 imgseq.to_timestamp = Utils.DateTimeToUnixTimestamp(item.TimeEnd).ToString();
                                 sequence_info.image_sequence_list.Add(imgseq);
-                                jj += 1;
                             }
                         }
                         else
@@ -1100,7 +1097,7 @@ namespace MsAdapterServiceLibrary
                         }
                         else
                         {
-                            recorderList = authMgr.GetBasicConnenction(msUsername).Server.GetConfiguration(loginInfo.Token).Recorders;
+                            recorderList = authMgr.GetBasicConnection(msUsername).Server.GetConfiguration(loginInfo.Token).Recorders;
                         }
                     }
 
@@ -1263,11 +1260,11 @@ namespace MsAdapterServiceLibrary
             {
                 try
                 {
-                    Uri SysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                    if (SysInfoUri != null)
+                    Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                    if (cameraRecorderUri != null)
                     {
                         MsAdapterRecorderCommandService.RecorderCommandService rcs = new MsAdapterRecorderCommandService.RecorderCommandService();
-                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", SysInfoUri.AbsoluteUri);
+                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", cameraRecorderUri.AbsoluteUri);
                         json_info.data = rcs.PTZGetAbsolutePosition(loginInfo.Token, new Guid(deviceGuid));
                         json_info.success = true;
                         json_info.message = "";
@@ -1345,11 +1342,11 @@ namespace MsAdapterServiceLibrary
             {
                 try
                 {
-                    Uri SysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                    if (SysInfoUri != null)
+                    Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                    if (cameraRecorderUri != null)
                     {
                         MsAdapterRecorderCommandService.RecorderCommandService rcs = new MsAdapterRecorderCommandService.RecorderCommandService();
-                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", SysInfoUri.AbsoluteUri);
+                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", cameraRecorderUri.AbsoluteUri);
                         if (command.Equals("absolute"))
                         {
                             String[] coordinates = value.Split(',');
@@ -1371,94 +1368,94 @@ namespace MsAdapterServiceLibrary
                         else if (command.Equals("relative"))
                         {
                             String[] deltas = value.Split(',');
-                            int num1 = int.Parse(deltas[0]);
-                            int num2 = int.Parse(deltas[1]);
-                            int num3 = int.Parse(deltas[2]);
-                            // XXX++
-                            if ((num1 != 0) && (num2 == 0) && (num3 == 0))
+                            int panDelta = int.Parse(deltas[0]);
+                            int tiltDelta = int.Parse(deltas[1]);
+                            int zoomDelta = int.Parse(deltas[2]);
+                            // pan
+                            if ((panDelta != 0) && (tiltDelta == 0) && (zoomDelta == 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "pan";
-                                movement.movement[0].value = num1;
+                                movement.movement[0].value = panDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                             }
-                            // X+0+
-                            else if ((num1 == 0) && (num2 != 0) && (num3 == 0))
+                            // tilt
+                            else if ((panDelta == 0) && (tiltDelta != 0) && (zoomDelta == 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "tilt";
-                                movement.movement[0].value = num2;
+                                movement.movement[0].value = tiltDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                             }
-                            // X++0
-                            else if ((num1 == 0) && (num2 == 0) && (num3 != 0))
+                            // zoom
+                            else if ((panDelta == 0) && (tiltDelta == 0) && (zoomDelta != 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "zoom";
-                                movement.movement[0].value = num3;
+                                movement.movement[0].value = zoomDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                             }
-                            // XX+0
-                            else if ((num1 != 0) && (num2 != 0) && (num3 == 0))
+                            // pan and tilt
+                            else if ((panDelta != 0) && (tiltDelta != 0) && (zoomDelta == 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[2];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "pan";
-                                movement.movement[0].value = num1;
+                                movement.movement[0].value = panDelta;
                                 movement.movement[1] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[1].name = "tilt";
-                                movement.movement[1].value = num2;
+                                movement.movement[1].value = tiltDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                             }
-                            // XX0+
-                            else if ((num1 != 0) && (num2 == 0) && (num3 != 0))
+                            // pan, then zoom
+                            else if ((panDelta != 0) && (tiltDelta == 0) && (zoomDelta != 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "pan";
-                                movement.movement[0].value = num1;
+                                movement.movement[0].value = panDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                                 MsAdapterRecorderCommandService.PTZArgs movement2 = new MsAdapterRecorderCommandService.PTZArgs();
                                 movement2.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement2.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement2.movement[0].name = "zoom";
-                                movement2.movement[0].value = num3;
+                                movement2.movement[0].value = zoomDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement2);
                             }
-                            // X0+0
-                            else if ((num1 == 0) && (num2 != 0) && (num3 != 0))
+                            // tilt, then zoom
+                            else if ((panDelta == 0) && (tiltDelta != 0) && (zoomDelta != 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "tilt";
-                                movement.movement[0].value = num2;
+                                movement.movement[0].value = tiltDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                                 MsAdapterRecorderCommandService.PTZArgs movement2 = new MsAdapterRecorderCommandService.PTZArgs();
                                 movement2.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement2.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement2.movement[0].name = "zoom";
-                                movement2.movement[0].value = num3;
+                                movement2.movement[0].value = zoomDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement2);
                             }
-                            // XXX+
-                            else if ((num1 != 0) && (num2 != 0) && (num3 != 0))
+                            // pan and tilt, then zoom
+                            else if ((panDelta != 0) && (tiltDelta != 0) && (zoomDelta != 0))
                             {
                                 movement.movement = new MsAdapterRecorderCommandService.PTZPairDouble[2];
                                 movement.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[0].name = "pan";
-                                movement.movement[0].value = num1;
+                                movement.movement[0].value = panDelta;
                                 movement.movement[1] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement.movement[1].name = "tilt";
-                                movement.movement[1].value = num2;
+                                movement.movement[1].value = tiltDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement);
                                 MsAdapterRecorderCommandService.PTZArgs movement2 = new MsAdapterRecorderCommandService.PTZArgs();
                                 movement2.movement = new MsAdapterRecorderCommandService.PTZPairDouble[1];
                                 movement2.movement[0] = new MsAdapterRecorderCommandService.PTZPairDouble();
                                 movement2.movement[0].name = "zoom";
-                                movement2.movement[0].value = num3;
+                                movement2.movement[0].value = zoomDelta;
                                 rcs.PTZMoveRelative(loginInfo.Token, new Guid(deviceGuid), movement2);
                             }
                             json_info.success = true;
@@ -1547,11 +1544,11 @@ namespace MsAdapterServiceLibrary
             {
                 try
                 {
-                    Uri SysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                    if (SysInfoUri != null)
+                    Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                    if (cameraRecorderUri != null)
                     {
                         MsAdapterRecorderCommandService.RecorderCommandService rcs = new MsAdapterRecorderCommandService.RecorderCommandService();
-                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", SysInfoUri.AbsoluteUri);
+                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", cameraRecorderUri.AbsoluteUri);
 
                         json_info.success = true;
                         json_info.message = "";
@@ -1738,11 +1735,11 @@ namespace MsAdapterServiceLibrary
                     // monitor clients do not have this. change to recording server to get the PTZ list of cameras
                     if (MsParameterMgr.msServerType == MsParameterMgr.ServerType.XPCO)
                     {
-                        Uri SysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                        if (SysInfoUri != null)
+                        Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                        if (cameraRecorderUri != null)
                         {
                             MsAdapterRecorderCommandService.RecorderCommandService rcs = new MsAdapterRecorderCommandService.RecorderCommandService();
-                            rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", SysInfoUri.AbsoluteUri);
+                            rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", cameraRecorderUri.AbsoluteUri);
                             json_info.presets = rcs.PresetGetList(loginInfo.Token, new Guid(deviceGuid));
                             json_info.success = true;
                             json_info.message = "";
@@ -1816,11 +1813,11 @@ namespace MsAdapterServiceLibrary
             {
                 try
                 {
-                    Uri SysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                    if (SysInfoUri != null)
+                    Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                    if (cameraRecorderUri != null)
                     {
                         MsAdapterRecorderCommandService.RecorderCommandService rcs = new MsAdapterRecorderCommandService.RecorderCommandService();
-                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", SysInfoUri.AbsoluteUri);
+                        rcs.Url = String.Format("{0}recordercommandservice/recordercommandservice.asmx", cameraRecorderUri.AbsoluteUri);
                         rcs.PresetMoveTo(loginInfo.Token, new Guid(deviceGuid), presetName);
                         json_info.success = true;
                         json_info.message = "";
@@ -1904,16 +1901,13 @@ namespace MsAdapterServiceLibrary
                     {
                         ServerCommandService.ConfigurationInfo conf = null;
                         // configuration is the same across all servers
-                        ServerCommandService.RecorderInfo[] recorderList = null;
                         if (credtype.ToLower() == "windows")
                         {
                             conf = authMgr.GetNtlmConnection(msUsername).Server.GetConfiguration(loginInfo.Token);
-                            recorderList = conf.Recorders;
                         }
                         else
                         {
-                            conf = authMgr.GetBasicConnenction(msUsername).Server.GetConfiguration(loginInfo.Token);
-                            recorderList = conf.Recorders;
+                            conf = authMgr.GetBasicConnection(msUsername).Server.GetConfiguration(loginInfo.Token);
                         }
 
                         foreach (ServerCommandService.MatrixMonitorInfo monitor in conf.MatrixMonitors)
@@ -1999,7 +1993,7 @@ namespace MsAdapterServiceLibrary
                         }
                         else
                         {
-                            authMgr.GetBasicConnenction(msUsername).Server.EventTrigger(loginInfo.Token, new Guid(event_id));
+                            authMgr.GetBasicConnection(msUsername).Server.EventTrigger(loginInfo.Token, new Guid(event_id));
                         }
                     }
                     json_info.success = true;
@@ -2082,7 +2076,7 @@ namespace MsAdapterServiceLibrary
                         }
                         else
                         {
-                            conf = authMgr.GetBasicConnenction(msUsername).Server.GetConfiguration(loginInfo.Token);
+                            conf = authMgr.GetBasicConnection(msUsername).Server.GetConfiguration(loginInfo.Token);
                         }
 
                         foreach (ServerCommandService.EventTypeInfo eventType in conf.EventTypes)
@@ -2213,10 +2207,10 @@ namespace MsAdapterServiceLibrary
             ServerCommandWrapper.LoginInfo loginInfo = DoFreshLogin(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, errMsg: out errMsg);
             if (loginInfo != null)
             {
-                Uri sysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
-                if (sysInfoUri != null)
+                Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
+                if (cameraRecorderUri != null)
                 {
-                    InitInfo initInfo = imgStreamMgr.GetLiveStream(clientip, loginInfo.Token, sysInfoUri, device_guid, width, height, keep_ratio);
+                    InitInfo initInfo = imgStreamMgr.GetLiveStream(clientip, loginInfo.Token, cameraRecorderUri, device_guid, width, height, keep_ratio);
                     if (initInfo.success)
                     {
                         String port = initInfo.port;
@@ -2358,10 +2352,10 @@ namespace MsAdapterServiceLibrary
             ServerCommandWrapper.LoginInfo loginInfo = DoFreshLogin(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, errMsg: out errMsg);
             if (loginInfo != null)
             {
-                Uri sysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
-                if (sysInfoUri != null)
+                Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
+                if (cameraRecorderUri != null)
                 {
-                    InitInfo initInfo = imgStreamMgr.GetPlaybackStream(clientip, loginInfo.Token, sysInfoUri, device_guid, starttime, endtime, width, height, keep_ratio);
+                    InitInfo initInfo = imgStreamMgr.GetPlaybackStream(clientip, loginInfo.Token, cameraRecorderUri, device_guid, starttime, endtime, width, height, keep_ratio);
                     if (initInfo.success)
                     {
                         String port = initInfo.port;
@@ -2529,10 +2523,10 @@ namespace MsAdapterServiceLibrary
             {
                 try
                 {
-                    Uri sysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
-                    if (sysInfoUri != null)
+                    Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(deviceGuid));
+                    if (cameraRecorderUri != null)
                     {
-                        ImageServerConnection imgConn = new ImageServerConnection(0, sysInfoUri, deviceGuid, 80, 0, 0, true, true);
+                        ImageServerConnection imgConn = new ImageServerConnection(0, cameraRecorderUri, deviceGuid, 80, 0, 0, true, true);
                         imgConn.SetToken(loginInfo.Token);
                         int width = 0;
                         int height = 0;
@@ -2635,7 +2629,7 @@ namespace MsAdapterServiceLibrary
                         }
                         else
                         {
-                            conf = authMgr.GetBasicConnenction(msUsername).Server.GetConfiguration(loginInfo.Token);
+                            conf = authMgr.GetBasicConnection(msUsername).Server.GetConfiguration(loginInfo.Token);
                         }
 
                         ServerCommandService.RecorderInfo[] recorderList = conf.Recorders;
@@ -2731,7 +2725,7 @@ namespace MsAdapterServiceLibrary
                         }
                         else
                         {
-                            authMgr.GetBasicConnenction(msUsername).Server.MatrixMonitorActivateCamera(loginInfo.Token, new Guid(matrix_guid), new Guid(device_guid));
+                            authMgr.GetBasicConnection(msUsername).Server.MatrixMonitorActivateCamera(loginInfo.Token, new Guid(matrix_guid), new Guid(device_guid));
                         }
                     }
 
@@ -2778,16 +2772,12 @@ namespace MsAdapterServiceLibrary
             // Check Nucleus status
             try
             {
-                string resptextnu = "";
-                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-                byte[] data = encoding.GetBytes(resptextnu);
-
                 HttpWebRequest request_nucleus = (HttpWebRequest)WebRequest.Create(MsParameterMgr.nucleusURL);
                 request_nucleus.Method = "GET";
                 request_nucleus.KeepAlive = false;
 
-                StreamReader reader_nucleus = new StreamReader(((HttpWebResponse)request_nucleus.GetResponse()).GetResponseStream());
-                String resptextnucleus = reader_nucleus.ReadToEnd();
+                StreamReader reader_nucleus = new StreamReader(request_nucleus.GetResponse().GetResponseStream());
+                reader_nucleus.ReadToEnd();
                 reader_nucleus.Close();
 
                 bNUConnected = true;
@@ -2801,8 +2791,7 @@ namespace MsAdapterServiceLibrary
 
             // Check Calbevia status
 
-            String loginInfo;
-            if (authMgr.LoginAndLogout(MsParameterMgr.msMasterUsername, MsParameterMgr.msMasterPassword, MsParameterMgr.msMasterDomain, out loginInfo, MsParameterMgr.msAuthType) != null)
+            if (authMgr.LoginAndLogout(MsParameterMgr.msMasterUsername, MsParameterMgr.msMasterPassword, MsParameterMgr.msMasterDomain, out MSError, MsParameterMgr.msAuthType) != null)
             {
                 bMSConnected = true;
             }
@@ -2816,7 +2805,7 @@ namespace MsAdapterServiceLibrary
             html_status_page = html_status_page + "<li>Calbevia Adapter Version            : <b>" + VersionNumber + "</b></li>";
             html_status_page = html_status_page + "<li>Calbevia Server IP Address  : <b>" + MsParameterMgr.msMgtServerHostname + "</b></li>";
             html_status_page = html_status_page + "<li>Nucleus Server URL           : <b>" + MsParameterMgr.nucleusURL + "</b></li>";
-            html_status_page = html_status_page + "<li>Connection to Calbevia Server        : <b>" + (bMSConnected ? "Connected" : loginInfo) + "</b></li>";
+            html_status_page = html_status_page + "<li>Connection to Calbevia Server        : <b>" + (bMSConnected ? "Connected" : MSError) + "</b></li>";
             html_status_page = html_status_page + "<li>Connection to Calbevia Alarm Service : <b>" + (bAlarmConnected ? "Connected" : "Not connected") + "</b></li>";
             html_status_page = html_status_page + "<li>Connection to Nucleus Server : <b>" + (bNUConnected ? "Connected" : NUError) + "</b></li>";
             html_status_page = html_status_page + "<li>Current MJPEG streams        : <b>" + imgStreamMgr.StatusString + "</b></li>";
@@ -2873,16 +2862,12 @@ namespace MsAdapterServiceLibrary
             // Check Nucleus status
             try
             {
-                string resptextnu = "";
-                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-                byte[] data = encoding.GetBytes(resptextnu);
-
                 HttpWebRequest request_nucleus = (HttpWebRequest)WebRequest.Create(MsParameterMgr.nucleusURL);
                 request_nucleus.Method = "GET";
                 request_nucleus.KeepAlive = false;
 
-                StreamReader reader_nucleus = new StreamReader(((HttpWebResponse)request_nucleus.GetResponse()).GetResponseStream());
-                String resptextnucleus = reader_nucleus.ReadToEnd();
+                StreamReader reader_nucleus = new StreamReader(request_nucleus.GetResponse().GetResponseStream());
+                reader_nucleus.ReadToEnd();
                 reader_nucleus.Close();
                 NUServerInfo.Connected = true;
                 NUServerInfo.ConnectionErrorMsg = "";
@@ -2897,8 +2882,8 @@ namespace MsAdapterServiceLibrary
             ServerConnectionInfo MSManagementServerInfo = new ServerConnectionInfo();
             MSManagementServerInfo.HostName = MsParameterMgr.msMgtServerHostname;
             MSManagementServerInfo.Port = MsParameterMgr.msMgtServerPort;
-            String loginInfo;
-            if (authMgr.LoginAndLogout(MsParameterMgr.msMasterUsername, MsParameterMgr.msMasterPassword, MsParameterMgr.msMasterDomain, out loginInfo, MsParameterMgr.msAuthType) != null)
+            String errMsg;
+            if (authMgr.LoginAndLogout(MsParameterMgr.msMasterUsername, MsParameterMgr.msMasterPassword, MsParameterMgr.msMasterDomain, out errMsg, MsParameterMgr.msAuthType) != null)
             {
                 MSManagementServerInfo.Connected = true;
                 MSManagementServerInfo.ConnectionErrorMsg = "";
@@ -2906,7 +2891,7 @@ namespace MsAdapterServiceLibrary
             else
             {
                 MSManagementServerInfo.Connected = false;
-                MSManagementServerInfo.ConnectionErrorMsg = loginInfo;
+                MSManagementServerInfo.ConnectionErrorMsg = errMsg;
             }
             // Check for SystemInfo.xml
             XmlDocument sysinfo = sysInfoMgr.GetSystemConfiguration();
@@ -3057,12 +3042,12 @@ namespace MsAdapterServiceLibrary
             ServerCommandWrapper.LoginInfo loginInfo = DoLogin(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, errMsg: out errMsg);
             if (loginInfo != null)
             {
-                Uri sysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
-                if (sysInfoUri != null)
+                Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
+                if (cameraRecorderUri != null)
                 {
                     try
                     {
-                        ImageServerConnection imgConn = new ImageServerConnection(0, sysInfoUri, device_guid, 80, 0, 0, true, true);
+                        ImageServerConnection imgConn = new ImageServerConnection(0, cameraRecorderUri, device_guid, 80, 0, 0, true, true);
 
                         imgConn.SetToken(loginInfo.Token);
 
@@ -3193,12 +3178,12 @@ namespace MsAdapterServiceLibrary
             ServerCommandWrapper.LoginInfo loginInfo = DoLogin(msUsername: msUsername, msPassword: msPassword, msDomain: msDomain, credtype: credtype, errMsg: out errMsg);
             if (loginInfo != null)
             {
-                Uri sysInfoUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
-                if (sysInfoUri != null)
+                Uri cameraRecorderUri = sysInfoMgr.GetCameraRecorderUri(new Guid(device_guid));
+                if (cameraRecorderUri != null)
                 {
                     try
                     {
-                        ImageServerConnection imgConn = new ImageServerConnection(0, sysInfoUri, device_guid, 80, 0, 0, true, true);
+                        ImageServerConnection imgConn = new ImageServerConnection(0, cameraRecorderUri, device_guid, 80, 0, 0, true, true);
 
                         imgConn.SetToken(loginInfo.Token);
 

@@ -92,7 +92,7 @@ namespace MsAdapterBase
             return loginInfo != null && loginInfo.IsValid();
         }
 
-        public BasicConnection GetBasicConnenction(string msUsername)
+        public BasicConnection GetBasicConnection(string msUsername)
         {
             return GetConnection(msUsername) as BasicConnection;
         }

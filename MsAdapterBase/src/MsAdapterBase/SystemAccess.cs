@@ -40,7 +40,7 @@ namespace MsAdapterBase
                     logger.WriteToEventLog(logger.LogName, "[SystemAccess]", "Unable to log in to the Calbevia server as " + username, AdapterLogger.LogEntryType.Warning);
                     return;
                 }
-                IServerCommandService server = authType == AuthenticationType.Windows ? loginMgr.GetNtlmConnection(username).Server : loginMgr.GetBasicConnenction(username).Server;
+                IServerCommandService server = authType == AuthenticationType.Windows ? loginMgr.GetNtlmConnection(username).Server : loginMgr.GetBasicConnection(username).Server;
                 configuration = server.GetConfiguration(loginInfo.Token);
             }
             catch (Exception ex)
